@@ -65,7 +65,7 @@ namespace MarsFramework.Helpers
     /// <summary>Writes log entries and events to standard output.</summary>
     public static class EventServiceHelper
     {
-        static readonly Dictionary<string, int> serviceIds = new Dictionary<string, int>();
+        static readonly List<string> serviceCodes = new List<string>(); // a code's id is its position + 1
         static readonly object sync = new object();
 
         public static void MakeLogEntry(string message, IEvent evt, Exception exception, string source, Severity severity)
@@ -100,13 +100,9 @@ namespace MarsFramework.Helpers
         {
             lock (sync)
             {
-                int id;
-                if (!serviceIds.TryGetValue(serviceCode ?? "", out id))
-                {
-                    id = serviceIds.Count + 1;
-                    serviceIds.Add(serviceCode ?? "", id);
-                }
-                return id;
+                if (!serviceCodes.Contains(serviceCode ?? ""))
+                    serviceCodes.Add(serviceCode ?? "");
+                return serviceCodes.IndexOf(serviceCode ?? "") + 1;
             }
         }
 
@@ -115,9 +111,8 @@ namespace MarsFramework.Helpers
             if (evt == null)
                 return "-";
             lock (sync)
-                foreach (var pair in serviceIds)
-                    if (pair.Value == evt.ServiceID)
-                        return pair.Key;
+                if (evt.ServiceID > 0 && evt.ServiceID <= serviceCodes.Count)
+                    return serviceCodes[evt.ServiceID - 1];
             return evt.ClientName ?? "-";
         }
 
