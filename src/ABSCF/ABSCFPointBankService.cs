@@ -40,9 +40,9 @@ namespace ABSCF
         /// </summary>
         IEvent marsEvent; // This is the event initialized at MARS level before invoking this method. All events created at lower level must descend here.
         /// <summary>
-        /// Replaced by every InitializeProviderEvent call. UpdateProviderEvent and the log entries
-        /// after a provider call use whichever event was set last, so the initialize, call and
-        /// update steps must stay in that order for each call.
+        /// Replaced by every ABSCF InitializeProviderEvent call. UpdateProviderEvent and the log
+        /// entries after a provider call use whichever event was set last, so the initialize, call
+        /// and update steps must stay in that order for each call.
         /// </summary>
         IEvent providerEvent; // Event created by the provider service to be logged at the provider level.         
         /// <summary>
@@ -592,8 +592,7 @@ namespace ABSCF
             }
             finally
             {
-                // Only the reference is cleared here. The client object is left to the garbage
-                // collector.
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absGlobalParticipantAccountInfoResponse;
@@ -828,6 +827,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absParticipantAccountInfoResponse;
@@ -941,7 +941,8 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(participantAccountInfoFailure.failureMessage);
+                    if (participantAccountInfoFailure != null)
+                        serviceStatus.DetailedMessage.Add(participantAccountInfoFailure.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -1757,6 +1758,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absAccountInfoResponse;
@@ -2022,8 +2024,10 @@ namespace ABSCF
                                         // so the redemption result is returned without waiting for
                                         // it. This catch only sees failures in starting the task.
                                         // Failures inside the call are handled in
-                                        // CallRibbonCardRedemptionService.
-                                        Task.Factory.StartNew(() => CallRibbonCardRedemptionService(request));
+                                        // CallRibbonCardRedemptionService. The task gets this
+                                        // call's event, since a later call replaces marsEvent.
+                                        IEvent redemptionEvent = marsEvent;
+                                        Task.Factory.StartNew(() => CallRibbonCardRedemptionService(request, redemptionEvent));
                                     }
                                 }
                                 catch (Exception ex)
@@ -2139,6 +2143,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absRedeemPointResponse;
@@ -2191,7 +2196,8 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    if (redeemPointsResponse != null)
+                        serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -2206,10 +2212,12 @@ namespace ABSCF
         /// exception is logged at INFORMATIONAL severity and swallowed, so nothing here can change
         /// the redemption result.
         /// </summary>
-        private void CallRibbonCardRedemptionService(Request_v1 request)
+        private void CallRibbonCardRedemptionService(Request_v1 request, IEvent redemptionEvent)
         {
             Collection<NameValueParameter> logParameters = null;
             NameValueParameter certificateParameter = null;
+            IEvent cardEvent = null;
+            RibbonCardRedemptionWSD_v1_PortTypeClient ribbonCardClient = null;
             try
             {
                 logParameters = new Collection<NameValueParameter>();
@@ -2223,15 +2231,16 @@ namespace ABSCF
                 }
                 logParameters.Add(certificateParameter);
 
-                // Opens a new provider event and replaces providerEvent. A later ABS call on the
-                // same instance could replace it again while this task is still running.
-                InitializeProviderEvent(marsEvent, "Elmedex", "RibbonCardRedemption");
-                EventServiceHelper.MakeLogEntry("Sending RibbonCardRedemption Request to Elmedex", providerEvent, AppDomain.CurrentDomain.FriendlyName,
+                // Opens the card call's own provider event under the redemption's event. It is
+                // kept apart from providerEvent, which a later call on the same instance replaces
+                // while this task is still running.
+                cardEvent = InitializeProviderEvent(redemptionEvent, "Elmedex", "RibbonCardRedemption");
+                EventServiceHelper.MakeLogEntry("Sending RibbonCardRedemption Request to Elmedex", cardEvent, AppDomain.CurrentDomain.FriendlyName,
                     request, MMSEntities.Performance.Severity.INFORMATIONAL, logParameters);
 
-                providerEvent.StartDateTime = DateTime.Now;
+                cardEvent.StartDateTime = DateTime.Now;
 
-                RibbonCardRedemptionWSD_v1_PortTypeClient ribbonCardClient = new RibbonCardRedemptionWSD_v1_PortTypeClient();
+                ribbonCardClient = new RibbonCardRedemptionWSD_v1_PortTypeClient();
                 // The credentials come from the "UserName" and "Password" app settings. The
                 // password setting is stored as base64 of AES-encrypted bytes and is decrypted
                 // here before use.
@@ -2241,14 +2250,20 @@ namespace ABSCF
 
                 Response_v1 ribbonCardResponse = ribbonCardClient.RibbonCardRedemption_v1(request);
 
-                UpdateProviderEvent(MMSEntities.Performance.Mode.SUCCESS);
-                EventServiceHelper.MakeLogEntry("Received RibbonCardRedemption Response from Elmedex", providerEvent, AppDomain.CurrentDomain.FriendlyName,
+                cardEvent.EndDateTime = DateTime.Now;
+                cardEvent.Mode = MMSEntities.Performance.Mode.SUCCESS;
+                EventServiceHelper.CreateEvent(cardEvent as MMSEntities.Performance.MMSEvent);
+                EventServiceHelper.MakeLogEntry("Received RibbonCardRedemption Response from Elmedex", cardEvent, AppDomain.CurrentDomain.FriendlyName,
                     ribbonCardResponse, MMSEntities.Performance.Severity.INFORMATIONAL);
             }
             catch (Exception ex)
             {
                 EventServiceHelper.MakeLogEntry("Received Error Response from Elmedex",
-                    providerEvent, AppDomain.CurrentDomain.FriendlyName, ex.Message, MMSEntities.Performance.Severity.INFORMATIONAL);
+                    cardEvent, AppDomain.CurrentDomain.FriendlyName, ex.Message, MMSEntities.Performance.Severity.INFORMATIONAL);
+            }
+            finally
+            {
+                CloseClient(ribbonCardClient);
             }
         }
 
@@ -2440,7 +2455,8 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    if (cancelPointsResponse != null)
+                        serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -2530,6 +2546,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absCancelPointResponse;
@@ -2735,7 +2752,8 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(statementFailure.failureMessage);
+                    if (statementFailure != null)
+                        serviceStatus.DetailedMessage.Add(statementFailure.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -2821,6 +2839,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
 
@@ -3039,6 +3058,7 @@ namespace ABSCF
             }
             finally
             {
+                CloseClient(absWebServiceClient);
                 absWebServiceClient = null;
             }
             return absReturnPointResponse;
@@ -3158,22 +3178,50 @@ namespace ABSCF
         }
 
         /// <summary>
-        /// Same as the ABSCF overload, but the provider prefix is supplied. It is used for the
-        /// card-service call, which produces a service code such as
+        /// Like the ABSCF overload, but the provider prefix is supplied and the event is returned,
+        /// not stored in providerEvent, and takes its ClientName from parentEvent. It is used for
+        /// the card-service call, which produces a service code such as
         /// "Elmedex.RibbonCardRedemption".
         /// </summary>
-        private void InitializeProviderEvent(IEvent parentEvent, string provider, string operationName)
+        private IEvent InitializeProviderEvent(IEvent parentEvent, string provider, string operationName)
         {
+            IEvent evt = null;
             try
             {
                 string strServiceCode = provider;
-                providerEvent = InitializeEvent(strServiceCode + "." + operationName, marsEvent.ClientName, parentEvent);
-                MMSEntities.Performance.MMSEvent mmsEvent = providerEvent as MMSEntities.Performance.MMSEvent;
+                evt = InitializeEvent(strServiceCode + "." + operationName, parentEvent.ClientName, parentEvent);
+                MMSEntities.Performance.MMSEvent mmsEvent = evt as MMSEntities.Performance.MMSEvent;
                 EventServiceHelper.CreateEvent(mmsEvent);
             }
             catch
             {
                 throw;
+            }
+            return evt;
+        }
+
+        /// <summary>
+        /// Closes a service client after its call, or aborts it when its channel has faulted or
+        /// the close fails, so that no channel is left open.
+        /// </summary>
+        private static void CloseClient(ICommunicationObject client)
+        {
+            if (client == null)
+                return;
+            try
+            {
+                if (client.State == CommunicationState.Faulted)
+                    client.Abort();
+                else
+                    client.Close();
+            }
+            catch (CommunicationException)
+            {
+                client.Abort();
+            }
+            catch (TimeoutException)
+            {
+                client.Abort();
             }
         }
 
