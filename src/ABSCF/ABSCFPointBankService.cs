@@ -1594,7 +1594,7 @@ namespace ABSCF
             PointsBankEntities.AccountInfoSearchResult accountInfoResponse = new PointsBankEntities.AccountInfoSearchResult();
             try
             {
-                AccountInfoResponse absAccountInfoResponse = InitializeABSForAccountInfo(absAccountInfoRequest, out status);
+                AccountInfoResponse absAccountInfoResponse = InvokeABSForAccountInfo(absAccountInfoRequest, out status);
                 if (status.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     if (absAccountInfoResponse != null)
@@ -1682,7 +1682,7 @@ namespace ABSCF
         /// <param name="getAccountInfoRequest">Constructed ABS Request</param>
         /// <param name="serviceCallStatus">Service status</param>
         /// <returns>GetAccountInfo ABS Response</returns>
-        private AccountInfoResponse InitializeABSForAccountInfo(AccountInfoRequest getAccountInfoRequest, out ServiceStatus serviceCallStatus)
+        private AccountInfoResponse InvokeABSForAccountInfo(AccountInfoRequest getAccountInfoRequest, out ServiceStatus serviceCallStatus)
         {
             ABSWebServiceClient absWebServiceClient = null;
             AccountInfoResponse absAccountInfoResponse = null;
@@ -1767,26 +1767,26 @@ namespace ABSCF
         /// <summary>
         /// Translate ABS Status to MARS Service Status
         /// </summary>
-        /// <param name="accountInfoResponse">Abs failure in ABS Object model</param>
+        /// <param name="accountInfoFailure">Abs failure in ABS Object model</param>
         /// <returns>MARS Status</returns>
-        private ServiceStatus GetMarsStatusFromABSResponse(AccountInfoFailure accountInfoResponse, string publicMessage)
+        private ServiceStatus GetMarsStatusFromABSResponse(AccountInfoFailure accountInfoFailure, string publicMessage)
         {
             ServiceStatus serviceStatus = null;
             try
             {
-                if (accountInfoResponse != null && accountInfoResponse.accountNumberError == true)
+                if (accountInfoFailure != null && accountInfoFailure.accountNumberError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PARTICIPANT_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(accountInfoResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(accountInfoFailure.failureMessage);
                     return serviceStatus;
                 }
 
-                if (accountInfoResponse != null && accountInfoResponse.accountNumberError == false)
+                if (accountInfoFailure != null && accountInfoFailure.accountNumberError == false)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(accountInfoResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(accountInfoFailure.failureMessage);
                     return serviceStatus;
                 }
 
@@ -1794,7 +1794,7 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(accountInfoResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(accountInfoFailure.failureMessage);
                 }
 
                 return serviceStatus;
@@ -2152,43 +2152,43 @@ namespace ABSCF
         /// <summary>
         /// Translate ABS Status to MARS Service Status
         /// </summary>
-        /// <param name="redeemPointsResponse">Abs failure in ABS Object model</param>
+        /// <param name="redeemPointsFailure">Abs failure in ABS Object model</param>
         /// <returns>MARS Status</returns>
-        private ServiceStatus GetMarsStatusFromABSResponse(RedeemPointsFailure redeemPointsResponse, string publicMessage)
+        private ServiceStatus GetMarsStatusFromABSResponse(RedeemPointsFailure redeemPointsFailure, string publicMessage)
         {
             ServiceStatus serviceStatus = null;
             try
             {
-                if (redeemPointsResponse != null && redeemPointsResponse.accountNumberError == true)
+                if (redeemPointsFailure != null && redeemPointsFailure.accountNumberError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PARTICIPANT_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(redeemPointsFailure.failureMessage);
                     return serviceStatus;
                 }
 
-                if (redeemPointsResponse != null && (redeemPointsResponse.merchantReferenceNumberError == true || redeemPointsResponse.externalMerchantNumberError == true))
+                if (redeemPointsFailure != null && (redeemPointsFailure.merchantReferenceNumberError == true || redeemPointsFailure.externalMerchantNumberError == true))
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PAYMENT_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(redeemPointsFailure.failureMessage);
 
                     return serviceStatus;
                 }
 
-                if (redeemPointsResponse != null && redeemPointsResponse.insufficientPointsError == true)
+                if (redeemPointsFailure != null && redeemPointsFailure.insufficientPointsError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PAYMENT_POINTS_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(redeemPointsFailure.failureMessage);
                     return serviceStatus;
                 }
 
-                if (redeemPointsResponse != null && redeemPointsResponse.preexistingTransactionError == true)
+                if (redeemPointsFailure != null && redeemPointsFailure.preexistingTransactionError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.FAILOVER_SUCCESS, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(redeemPointsFailure.failureMessage);
                     return serviceStatus;
                 }
 
@@ -2196,8 +2196,8 @@ namespace ABSCF
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    if (redeemPointsResponse != null)
-                        serviceStatus.DetailedMessage.Add(redeemPointsResponse.failureMessage);
+                    if (redeemPointsFailure != null)
+                        serviceStatus.DetailedMessage.Add(redeemPointsFailure.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -2413,50 +2413,50 @@ namespace ABSCF
         /// then insufficient returnable points, then preexisting transaction (FAILOVER_SUCCESS).
         /// Anything else is UNKNOWN_ERROR.
         /// </summary>
-        private ServiceStatus GetMarsStatusFromABSResponse(ReturnPointsFailure cancelPointsResponse, string publicMessage)
+        private ServiceStatus GetMarsStatusFromABSResponse(ReturnPointsFailure returnPointsFailure, string publicMessage)
         {
             ServiceStatus serviceStatus = null;
             try
             {
-                if (cancelPointsResponse != null && cancelPointsResponse.accountNumberError == true)
+                if (returnPointsFailure != null && returnPointsFailure.accountNumberError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PARTICIPANT_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(returnPointsFailure.failureMessage);
                     return serviceStatus;
                 }
 
-                if (cancelPointsResponse != null && (cancelPointsResponse.merchantReferenceNumberError == true || cancelPointsResponse.externalMerchantNumberError == true
-                                        || cancelPointsResponse.relatedTransactionReferenceCodeError == true))
+                if (returnPointsFailure != null && (returnPointsFailure.merchantReferenceNumberError == true || returnPointsFailure.externalMerchantNumberError == true
+                                        || returnPointsFailure.relatedTransactionReferenceCodeError == true))
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PAYMENT_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(returnPointsFailure.failureMessage);
 
                     return serviceStatus;
                 }
 
-                if (cancelPointsResponse != null && cancelPointsResponse.insufficientReturnablePointsError == true)
+                if (returnPointsFailure != null && returnPointsFailure.insufficientReturnablePointsError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.PAYMENT_POINTS_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(returnPointsFailure.failureMessage);
                     return serviceStatus;
                 }
 
-                if (cancelPointsResponse != null && cancelPointsResponse.preexistingTransactionError == true)
+                if (returnPointsFailure != null && returnPointsFailure.preexistingTransactionError == true)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.FAILOVER_SUCCESS, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    serviceStatus.DetailedMessage.Add(returnPointsFailure.failureMessage);
                     return serviceStatus;
                 }
                 if (serviceStatus == null)
                 {
                     serviceStatus = PopulateStatus(ErrorFields.UNKNOWN_ERROR, null, false);
                     serviceStatus.DisplayMessage = publicMessage;
-                    if (cancelPointsResponse != null)
-                        serviceStatus.DetailedMessage.Add(cancelPointsResponse.failureMessage);
+                    if (returnPointsFailure != null)
+                        serviceStatus.DetailedMessage.Add(returnPointsFailure.failureMessage);
                 }
                 return serviceStatus;
             }
@@ -3230,19 +3230,19 @@ namespace ABSCF
         /// becomes DisplayMessage in every branch. The service's own exceptionMessage is also
         /// returned through the out parameter for logging.
         /// </summary>
-        private ServiceStatus GetMarsStatusFromWebServiceException(WebServiceException faultException, out string detailedExceptionMessage)
+        private ServiceStatus GetMarsStatusFromWebServiceException(WebServiceException webServiceException, out string detailedExceptionMessage)
         {
             ServiceStatus serviceStatus = null;
             string publicMessage = null;
             detailedExceptionMessage = string.Empty;
             try
             {
-                publicMessage = faultException.publicMessage;
-                detailedExceptionMessage = faultException.exceptionMessage;
+                publicMessage = webServiceException.publicMessage;
+                detailedExceptionMessage = webServiceException.exceptionMessage;
                 // The match is exact and case-sensitive. Any type name not listed, including null,
                 // falls to UNKNOWN_ERROR, and only that branch copies the detailed exception text
                 // into DetailedMessage.
-                switch (faultException.exceptionType)
+                switch (webServiceException.exceptionType)
                 {
                     case "RequestFormatException":
                         serviceStatus = PopulateStatus(ErrorFields.INVALID_REQUEST, null, true, publicMessage);
@@ -3284,7 +3284,7 @@ namespace ABSCF
         private ServiceStatus PopulateStatus(string errorMessage, Dictionary<string, string> parameters, bool populateDetailedMessage)
         {
             int code = 0;
-            string claimError;
+            string detailedMessage;
             ServiceStatus status = null;
 
             try
@@ -3304,7 +3304,7 @@ namespace ABSCF
                     status.StatusCode = int.TryParse(statusMsgs[0], out code) ? code : 0;
                     if (populateDetailedMessage)
                     {
-                        claimError = statusMsgs[1];
+                        detailedMessage = statusMsgs[1];
                         if (parameters != null)
                         {
                             // Each key's text is replaced by its value, then every brace in the
@@ -3315,12 +3315,12 @@ namespace ABSCF
                             // since only the key text is searched.
                             foreach (var item in parameters)
                             {
-                                claimError = claimError.Replace(string.Format("{0}", item.Key), item.Value);
-                                claimError = claimError.Replace("{", "");
-                                claimError = claimError.Replace("}", "");
+                                detailedMessage = detailedMessage.Replace(string.Format("{0}", item.Key), item.Value);
+                                detailedMessage = detailedMessage.Replace("{", "");
+                                detailedMessage = detailedMessage.Replace("}", "");
                             }
                         }
-                        status.DetailedMessage.Add(claimError);
+                        status.DetailedMessage.Add(detailedMessage);
                     }
                     status.StatusMessage = statusMsgs[2];
                 }
