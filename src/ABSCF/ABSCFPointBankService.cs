@@ -3118,8 +3118,7 @@ namespace ABSCF
                 providerEvent.EndDateTime = DateTime.Now;
                 providerEvent.Mode = mode;
 
-                MMSEntities.Performance.MMSEvent mmsEvent = providerEvent as MMSEntities.Performance.MMSEvent;
-                EventServiceHelper.CreateEvent(mmsEvent);
+                EventServiceHelper.CreateEvent(providerEvent as MMSEntities.Performance.MMSEvent);
 
             }
             catch
@@ -3164,12 +3163,10 @@ namespace ABSCF
         {
             try
             {
-                string strServiceCode = "ABSCF";
                 // The parentEvent argument becomes the parent, but ClientName always comes from
                 // marsEvent. Every current caller passes marsEvent as the parent.
-                providerEvent = InitializeEvent(strServiceCode + "." + operationName, marsEvent.ClientName, parentEvent);
-                MMSEntities.Performance.MMSEvent mmsEvent = providerEvent as MMSEntities.Performance.MMSEvent;
-                EventServiceHelper.CreateEvent(mmsEvent);
+                providerEvent = InitializeEvent("ABSCF." + operationName, marsEvent.ClientName, parentEvent);
+                EventServiceHelper.CreateEvent(providerEvent as MMSEntities.Performance.MMSEvent);
             }
             catch
             {
@@ -3188,10 +3185,8 @@ namespace ABSCF
             IEvent evt = null;
             try
             {
-                string strServiceCode = provider;
-                evt = InitializeEvent(strServiceCode + "." + operationName, parentEvent.ClientName, parentEvent);
-                MMSEntities.Performance.MMSEvent mmsEvent = evt as MMSEntities.Performance.MMSEvent;
-                EventServiceHelper.CreateEvent(mmsEvent);
+                evt = InitializeEvent(provider + "." + operationName, parentEvent.ClientName, parentEvent);
+                EventServiceHelper.CreateEvent(evt as MMSEntities.Performance.MMSEvent);
             }
             catch
             {
@@ -3315,7 +3310,7 @@ namespace ABSCF
                             // since only the key text is searched.
                             foreach (var item in parameters)
                             {
-                                detailedMessage = detailedMessage.Replace(string.Format("{0}", item.Key), item.Value);
+                                detailedMessage = detailedMessage.Replace(item.Key, item.Value);
                                 detailedMessage = detailedMessage.Replace("{", "");
                                 detailedMessage = detailedMessage.Replace("}", "");
                             }
