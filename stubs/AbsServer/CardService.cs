@@ -1,5 +1,6 @@
-// Stand-in for the card service (the contract of src/Reference4.cs): Basic credentials from its
-// own settings, each certificate redeemed once, and each redemption printed to standard output.
+// Stand-in for the card service (the contract of src/RibbonCardRedemptionWSD_v1.cs): Basic
+// credentials from its own settings, each certificate redeemed once, and each redemption printed to
+// standard output.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
